@@ -543,7 +543,6 @@ namespace LeTour
 																,{"028","RAST Gregory","Sui","ASTANA"}
 																,{"029","ZUBELDIA Haimar","Spa","ASTANA"}
 																,{"031","SCHLECK Andy","Lux","TEAM SAXO BANK"}
-																,{"031","SCHLECK Andy","Lux","TEAM SAXO BANK"}
 																,{"032","ARVESEN Kurt-Asle","Nor","TEAM SAXO BANK"}
 																,{"033","CANCELLARA Fabian","Sui","TEAM SAXO BANK"}
 																,{"034","LARSSON Gustav","Swe","TEAM SAXO BANK"}
