@@ -6,7 +6,7 @@ namespace LeTour {
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
-        [MTAThread]
+        [STAThread]
         static void Main() {
             // Runs the message loop until this form closes, then Main returns.
             Application.Run(new main());

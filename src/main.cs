@@ -849,24 +849,28 @@ namespace LeTour
 			calendar frmCalendar = new calendar();
 			frmCalendar.frmMain = frm;
 			frmCalendar.ShowDialog();
+			frmCalendar.Dispose();
 		}
 		public void ShowCars(main frm)
 		{
 			cars frmCars = new cars();
 			frmCars.frmMain = frm;
 			frmCars.ShowDialog();
+			frmCars.Dispose();
 		}
 		public void ShowRace(main frm)
 		{
 			race frmRace = new race();
 			frmRace.frmMain = frm;
 			frmRace.ShowDialog();
+			frmRace.Dispose();
 		}
 		public void ShowAbout(main frm)
 		{
 			about frmAbout = new about();
 			frmAbout.frmMain = frm;
 			frmAbout.ShowDialog();
+			frmAbout.Dispose();
 		}
 		private void btnForward_Click(object sender, System.EventArgs e)
 		{
