@@ -440,8 +440,8 @@ namespace LeTour
 			this.Menu = this.mainMenu1;
 			this.Name = "main";
 			this.Text = "LeTour 2009";
-			this.Load += new System.EventHandler(this.Form1_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+			this.Load += new System.EventHandler(this.main_Load);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.main_KeyDown);
 			this.ResumeLayout(false);
 		}
 		#endregion
@@ -888,7 +888,7 @@ namespace LeTour
 		/// KeyPreview is set, so these keys reach the form even while a child control has focus.
 		/// The checks are separate ifs, but one KeyDown carries only one KeyCode.
 		/// </summary>
-		private void Form1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void main_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Left)
 			{
@@ -946,7 +946,7 @@ namespace LeTour
 		/// The constructor only picks the stage. The label text and marker position are first
 		/// applied here, once the form loads.
 		/// </summary>
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void main_Load(object sender, System.EventArgs e)
 		{
 			UpdateForm();
 		}
