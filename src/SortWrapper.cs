@@ -37,12 +37,9 @@ namespace LeTour {
                 SortWrapper sorter1 = (SortWrapper)x;
                 SortWrapper sorter2 = (SortWrapper)y;
                 
-                String agent1 = sorter1.sortItem.SubItems[sorter1.sortColumn].Text;
-                String agent2 = sorter2.sortItem.SubItems[sorter2.sortColumn].Text;
-
                 // CompareTo orders the cells as culture-aware text, so "10" sorts before "9".
                 // Negating the result reverses the order for descending.
-                return agent1.CompareTo(agent2) * (ascending ? 1 : -1);
+                return sorter1.Text.CompareTo(sorter2.Text) * (ascending ? 1 : -1);
             }
         }
     }
