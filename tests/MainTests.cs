@@ -203,7 +203,7 @@ namespace LeTour.Tests
 			using (main f = new main())
 			{
 				DateTime today = DateTime.Today;
-				for (int i = 0; i < 23; i++)
+				for (int i = 0; i < f.NR_OF_CIRCUITS; i++)
 				{
 					DateTime d = today.AddDays(i - 1);
 					f.dtinfo[i, 0] = d.Day; f.dtinfo[i, 1] = d.Month; f.dtinfo[i, 2] = d.Year - 2000;
